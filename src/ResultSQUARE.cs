@@ -29,7 +29,9 @@ namespace FigureCalculator
             }
             // The picker starts on "М", which has factor 1, so the first value shown is the raw
             // product.
-            FinalAnswerBox.Text = TranslateNumbers.On_TN_GetNumber(Result, FinalAnswerComboBox.Text).ToString();
+            FinalAnswerBox.Text = (Program.PUBLIC_FIGURE_IS_2D
+                ? TranslateNumbers.On_TN_GetNumberIn2(Result, FinalAnswerComboBox.Text)
+                : TranslateNumbers.On_TN_GetNumberIn3(Result, FinalAnswerComboBox.Text)).ToString();
         }
 
         /// <summary>
@@ -38,7 +40,9 @@ namespace FigureCalculator
         /// </summary>
         private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            FinalAnswerBox.Text = TranslateNumbers.On_TN_GetNumber(Result, FinalAnswerComboBox.Text).ToString();
+            FinalAnswerBox.Text = (Program.PUBLIC_FIGURE_IS_2D
+                ? TranslateNumbers.On_TN_GetNumberIn2(Result, FinalAnswerComboBox.Text)
+                : TranslateNumbers.On_TN_GetNumberIn3(Result, FinalAnswerComboBox.Text)).ToString();
         }
     }
 }

@@ -43,5 +43,18 @@ namespace FigureCalculator.Tests
                 Assert.Equal("24", Answer(window));
             }
         }
+
+        [Fact]
+        public void AnotherUnitRescalesAreaAndVolume()
+        {
+            using (var flat = Show(true, 2, 3, 0))
+            {
+                Assert.Equal("60000", Answer(flat, 1));
+            }
+            using (var solid = Show(false, 2, 3, 4))
+            {
+                Assert.Equal("24000000000", Answer(solid, 0));
+            }
+        }
     }
 }
