@@ -56,7 +56,7 @@ namespace FigureCalculator
             this.FinalAnswerComboBox.Size = new System.Drawing.Size(48, 21);
             this.FinalAnswerComboBox.TabIndex = 10;
             this.FinalAnswerComboBox.Text = "М";
-            this.FinalAnswerComboBox.SelectedIndexChanged += new System.EventHandler(this.comboBox2_SelectedIndexChanged);
+            this.FinalAnswerComboBox.SelectedIndexChanged += new System.EventHandler(this.FinalAnswerComboBox_SelectedIndexChanged);
             // 
             // FinalAnswerBox
             // 

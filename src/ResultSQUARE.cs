@@ -38,7 +38,7 @@ namespace FigureCalculator
         /// Reuses the stored Result, so changing the unit only rescales the product and never
         /// recomputes it.
         /// </summary>
-        private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        private void FinalAnswerComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             FinalAnswerBox.Text = (Program.PUBLIC_FIGURE_IS_2D
                 ? TranslateNumbers.On_TN_GetNumberIn2(Result, FinalAnswerComboBox.Text)
